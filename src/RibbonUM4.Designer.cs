@@ -197,5 +197,21 @@ namespace UM4OutlookAddIn
         }
 
         #endregion
+
+        internal Microsoft.Office.Tools.Ribbon.RibbonTab tabUM4;
+        internal Microsoft.Office.Tools.Ribbon.RibbonGroup grpUM4;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnStartUM;
+        internal Microsoft.Office.Tools.Ribbon.RibbonGroup grpEntries;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnNewEntry;
+        internal Microsoft.Office.Tools.Ribbon.RibbonSeparator separator1;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnShowEntries;
+        internal Microsoft.Office.Tools.Ribbon.RibbonGroup grpMessages;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnShowMessages;
+        internal Microsoft.Office.Tools.Ribbon.RibbonGroup grpPrint;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnPrintMonth;
+        internal Microsoft.Office.Tools.Ribbon.RibbonSeparator separator2;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnPrintYear;
+        internal Microsoft.Office.Tools.Ribbon.RibbonGroup grpSettings;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnShowConfig;
     }
 }

@@ -11,6 +11,8 @@ namespace UM4OutlookAddIn
         /// </summary>
         private const string RegistryKey = "um4\\";
 
+        private string um4path;
+
         private void RibbonUM4_Load(object sender, Microsoft.Office.Tools.Ribbon.RibbonUIEventArgs e)
         {
             // Starting from the HKEY_CLASSES_ROOT root, so the lookup reads the "um4" class key
