@@ -31,6 +31,10 @@ namespace UM4OutlookAddIn
             }
             catch 
             {  }           
+            finally
+            {
+                key?.Close();
+            }
         }
 
         private void btnStartUM_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
