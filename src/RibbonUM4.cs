@@ -26,8 +26,7 @@ namespace UM4OutlookAddIn
                 // The DefaultIcon value is used directly as the executable path. If it held an
                 // icon index or quoted path, the File.Exists check in the handlers would fail and
                 // report the program as missing.
-                var exe = key.GetValue("DefaultIcon").ToString();
-                um4path = exe;
+                um4path = key.GetValue("DefaultIcon").ToString();
             }
             catch 
             {  }           
