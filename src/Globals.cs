@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using stdole;
 using System.CodeDom.Compiler;
-using VSTOArgumentAttribute = System.Runtime.InteropServices.DispIdAttribute;
 using Microsoft.VisualStudio.Tools.Applications.Runtime;
 using Microsoft.Office.Tools.Outlook;
 using System.Diagnostics;
